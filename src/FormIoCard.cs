@@ -103,9 +103,8 @@ namespace AtsLibrarySample
 
             for (int i = 0; i < 8; ++i)
             {
-                // A set input bit is drawn dark gray and a clear bit green, the reverse of the DO
-                // buttons.
-                controlDi[i].BackColor = ((Data & BIT_MASK[i]) > 0) ? Color.DarkGray : Color.Green;
+                // A set input bit is drawn green and a clear bit dark gray, as the DO buttons.
+                controlDi[i].BackColor = ((Data & BIT_MASK[i]) > 0) ? Color.Green : Color.DarkGray;
             }
         }
 
