@@ -66,7 +66,7 @@ namespace AtsLibrarySample
             Ats.IOControl.GetDio(0, out StatusDO);
             for (int i = 0; i < 8; ++i)
             {
-                // Seeds the cached DO state from the card; after this, only SetDo changes it.
+                // Seeds the cached DO state from the card; after this, SetDo and All ON/OFF change it.
                 bStatusDO[i] = ((StatusDO & BIT_MASK[i]) > 0) ? true : false;
                 controlDo[i].BackColor = (bStatusDO[i]) ? Color.Green : Color.LightGray;
             }
@@ -179,11 +179,23 @@ namespace AtsLibrarySample
         {
             // 255 is 0xFF, all eight DO bits set at once.
             Ats.IOControl.SetDioByte(0, 255);
+
+            for (int i = 0; i < 8; ++i)
+            {
+                bStatusDO[i] = true;
+                controlDo[i].BackColor = Color.Green;
+            }
         }
 
         private void buttonDoAllOFF_Click(object sender, EventArgs e)
         {
             Ats.IOControl.SetDioByte(0, 0);
+
+            for (int i = 0; i < 8; ++i)
+            {
+                bStatusDO[i] = false;
+                controlDo[i].BackColor = Color.LightGray;
+            }
         }
         #endregion
     }

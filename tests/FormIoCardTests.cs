@@ -171,9 +171,18 @@ namespace AtsLibrarySample.Tests
 
             Click("buttonDoAllON");
             Assert.Equal(0xFFu, ReadDo());
+            Assert.Equal(Color.Green, Find("buttonDo3").BackColor);
+
+            // A DO button pressed next flips its bit from the level All ON/OFF wrote.
+            Click("buttonDo3");
+            Assert.Equal(0xF7u, ReadDo());
 
             Click("buttonDoAllOFF");
             Assert.Equal(0u, ReadDo());
+            Assert.Equal(Color.LightGray, Find("buttonDo0").BackColor);
+
+            Click("buttonDo3");
+            Assert.Equal(0x08u, ReadDo());
         }
 
         #endregion
