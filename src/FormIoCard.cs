@@ -67,7 +67,7 @@ namespace AtsLibrarySample
             for (int i = 0; i < 8; ++i)
             {
                 // Seeds the cached DO state from the card; after this, SetDo and All ON/OFF change it.
-                bStatusDO[i] = ((StatusDO & BIT_MASK[i]) > 0) ? true : false;
+                bStatusDO[i] = (StatusDO & BIT_MASK[i]) > 0;
                 controlDo[i].BackColor = (bStatusDO[i]) ? Color.Green : Color.LightGray;
             }
 
